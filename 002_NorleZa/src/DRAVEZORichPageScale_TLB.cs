@@ -1,0 +1,464 @@
+namespace NorleZa
+{
+	using System.Runtime.InteropServices;
+
+	/// <summary>
+	/// Calls from the control arrive through IDispatch and are matched by DispId, not by method
+	/// name or order. Each number must equal the ID the control fires, or that event never reaches
+	/// its handler. The numbers 211, 223, 224 and 236 are not declared here.
+	/// </summary>
+	[ComImport]
+	[Guid("5FE2B1F3-BE6B-4A1F-9EFE-2D8E0EF17DFC")]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable)]
+	public interface INorleZaActEvents
+	{
+		[DispId(201)]
+		void OnActivate();
+
+		[DispId(202)]
+		void OnClick();
+
+		[DispId(203)]
+		void OnCreate();
+
+		[DispId(204)]
+		void OnDblClick();
+
+		[DispId(205)]
+		void OnDestroy();
+
+		[DispId(206)]
+		void OnDeactivate();
+
+		/// <summary>
+		/// Key is passed by reference, so a handler can change the key code the control sees when
+		/// the call returns.
+		/// </summary>
+		[DispId(207)]
+		void OnKeyPress(ref short Key);
+
+		[DispId(208)]
+		void OnMouseEnter();
+
+		[DispId(209)]
+		void OnMouseLeave();
+
+		[DispId(210)]
+		void OnPaint();
+
+		[DispId(212)]
+		void OnCaretMove();
+
+		[DispId(213)]
+		void OnCurrentPageChange();
+
+		[DispId(214)]
+		void OnCurTextStyleChanged();
+
+		[DispId(215)]
+		void OnPageCountChanged();
+
+		[DispId(216)]
+		void OnPageScrolled();
+
+		[DispId(217)]
+		void OnZoomChanged();
+
+		[DispId(218)]
+		void OnSRVEKeyPress(ref short Key);
+
+		[DispId(219)]
+		void OnSRVEDblClick();
+
+		/// <summary>
+		/// Shift is passed by value; only Key can be changed by the handler.
+		/// </summary>
+		[DispId(220)]
+		void OnSRVEKeyUp(ref short Key, short Shift);
+
+		[DispId(221)]
+		void OnSRVEKeyDown(ref short Key, short Shift);
+
+		[DispId(222)]
+		void OnDeBugStr([MarshalAs(UnmanagedType.BStr)] string BugStr);
+
+		/// <summary>
+		/// AllowChange goes back to the control; a handler that sets it to false is asking the
+		/// control to refuse the element edit.
+		/// </summary>
+		[DispId(225)]
+		void OnElementChanging([MarshalAs(UnmanagedType.BStr)] string SID, [MarshalAs(UnmanagedType.BStr)] string IID, [MarshalAs(UnmanagedType.BStr)] string OldTextValue, [MarshalAs(UnmanagedType.BStr)] string NewTextValue, [MarshalAs(UnmanagedType.BStr)] string OldValue, [MarshalAs(UnmanagedType.BStr)] string NewValue, ref bool AllowChange);
+
+		[DispId(226)]
+		void OnSaved();
+
+		[DispId(227)]
+		void OnLoaded();
+
+		[DispId(228)]
+		void OnModified(bool IsModified);
+
+		/// <summary>
+		/// All five arguments are by reference, so a handler can replace the picture, its Base64
+		/// text or the tags it reports back.
+		/// </summary>
+		[DispId(229)]
+		void OnDblClickPicture([MarshalAs(UnmanagedType.Interface)] ref stdole.StdPicture Picture, [MarshalAs(UnmanagedType.BStr)] ref string Base64Str, [MarshalAs(UnmanagedType.BStr)] ref string PulginIdStr, [MarshalAs(UnmanagedType.BStr)] ref string IidStr, [MarshalAs(UnmanagedType.BStr)] ref string TagStr);
+
+		/// <summary>
+		/// Both XML strings are out parameters, so the control expects this call to fill them in.
+		/// </summary>
+		[DispId(230)]
+		void OnItemRetrieveRangeList(int RangeKind, [MarshalAs(UnmanagedType.BStr)] string RangeListId, [MarshalAs(UnmanagedType.BStr)] out string RangeListDefXml, [MarshalAs(UnmanagedType.BStr)] out string RangeListDataXml);
+
+		[DispId(231)]
+		void OnDocStructChanged([MarshalAs(UnmanagedType.BStr)] string SectionId, [MarshalAs(UnmanagedType.BStr)] string SubDocId, [MarshalAs(UnmanagedType.BStr)] string DocStructXml);
+
+		/// <summary>
+		/// CanEdit is an out parameter that the handler must fill before the control continues the
+		/// change.
+		/// </summary>
+		[DispId(232)]
+		void OnDocChanging(out bool CanEdit);
+
+		[DispId(233)]
+		void OnDocChanged();
+
+		/// <summary>
+		/// The deleted elements come as one string, not as an array.
+		/// </summary>
+		[DispId(234)]
+		void OnElementDeleted([MarshalAs(UnmanagedType.BStr)] string ElementIidList);
+
+		[DispId(235)]
+		void OnSRVEClick();
+
+		/// <summary>
+		/// OnSignature and OnRejectSignature share the same argument layout.
+		/// </summary>
+		[DispId(237)]
+		void OnSignature(int ItemNo, [MarshalAs(UnmanagedType.BStr)] string DisplayInfo, [MarshalAs(UnmanagedType.BStr)] string NotionInfo, [MarshalAs(UnmanagedType.BStr)] string SignPosName, [MarshalAs(UnmanagedType.BStr)] string SubDocId, [MarshalAs(UnmanagedType.BStr)] string SubDocIid, bool IsAduit);
+
+		[DispId(238)]
+		void OnRejectSignature(int ItemNo, [MarshalAs(UnmanagedType.BStr)] string DisplayInfo, [MarshalAs(UnmanagedType.BStr)] string NotionInfo, [MarshalAs(UnmanagedType.BStr)] string SignPosName, [MarshalAs(UnmanagedType.BStr)] string SubDocId, [MarshalAs(UnmanagedType.BStr)] string SubDocIid, bool IsAduit);
+
+		[DispId(239)]
+		void OnGetElementTextByValue([MarshalAs(UnmanagedType.BStr)] string elementValue, [MarshalAs(UnmanagedType.BStr)] out string ElementText, [MarshalAs(UnmanagedType.BStr)] string elementId, [MarshalAs(UnmanagedType.BStr)] string elementIid);
+	}
+
+	[ClassInterface(ClassInterfaceType.None)]
+	[TypeLibType(TypeLibTypeFlags.FHidden)]
+	public sealed partial class INorleZaActEvents_SinkHelper : INorleZaActEvents
+	{
+		public void OnDocChanged()
+		{
+			if (m_OnDocChangedDelegate != null)
+				m_OnDocChangedDelegate();
+		}
+
+		public void OnElementDeleted(string a)
+		{
+			if (m_OnElementDeletedDelegate != null)
+				m_OnElementDeletedDelegate(a);
+		}
+
+		public void OnSRVEClick()
+		{
+			if (m_OnSRVEClickDelegate != null)
+				m_OnSRVEClickDelegate();
+		}
+
+		public void OnMouseDown(int a, int b, TxMouseButton c)
+		{
+			if (m_OnMouseDownDelegate != null)
+				m_OnMouseDownDelegate(a, b, c);
+		}
+
+		public void OnSignature(int a, string b, string c, string d, string e, string f, bool g)
+		{
+			if (m_OnSignatureDelegate != null)
+				m_OnSignatureDelegate(a, b, c, d, e, f, g);
+		}
+
+		public void OnRejectSignature(int a, string b, string c, string d, string e, string f, bool g)
+		{
+			if (m_OnRejectSignatureDelegate != null)
+				m_OnRejectSignatureDelegate(a, b, c, d, e, f, g);
+		}
+
+		/// <summary>
+		/// The delegate takes b as out, so any stored handler must assign it. With no handler, b
+		/// keeps the value the control passed.
+		/// </summary>
+		public void OnGetElementTextByValue(string a, ref string b, string c, string d)
+		{
+			if (m_OnGetElementTextByValueDelegate != null)
+				m_OnGetElementTextByValueDelegate(a, out b, c, d);
+		}
+
+		public void OnGetSegmentResult(string a, ref SegmentItemInfos b)
+		{
+			if (m_OnGetSegmentResultDelegate != null)
+				m_OnGetSegmentResultDelegate(a, ref b);
+		}
+
+		public void OnActivate()
+		{
+			if (m_OnActivateDelegate != null)
+				m_OnActivateDelegate();
+		}
+
+		public void OnClick()
+		{
+			if (m_OnClickDelegate != null)
+				m_OnClickDelegate();
+		}
+
+		public void OnCreate()
+		{
+			if (m_OnCreateDelegate != null)
+				m_OnCreateDelegate();
+		}
+
+		public void OnDblClick()
+		{
+			if (m_OnDblClickDelegate != null)
+				m_OnDblClickDelegate();
+		}
+
+		public void OnDestroy()
+		{
+			if (m_OnDestroyDelegate != null)
+				m_OnDestroyDelegate();
+		}
+
+		public void OnDeactivate()
+		{
+			if (m_OnDeactivateDelegate != null)
+				m_OnDeactivateDelegate();
+		}
+
+		/// <summary>
+		/// The local a is a ref, so whatever key the delegate writes back is returned to the
+		/// control.
+		/// </summary>
+		public void OnKeyPress(ref short a)
+		{
+			if (m_OnKeyPressDelegate != null)
+				m_OnKeyPressDelegate(ref a);
+		}
+
+		public void OnMouseEnter()
+		{
+			if (m_OnMouseEnterDelegate != null)
+				m_OnMouseEnterDelegate();
+		}
+
+		public void OnMouseLeave()
+		{
+			if (m_OnMouseLeaveDelegate != null)
+				m_OnMouseLeaveDelegate();
+		}
+
+		public void OnPaint()
+		{
+			if (m_OnPaintDelegate != null)
+				m_OnPaintDelegate();
+		}
+
+		public void OnStateOut(EditState a)
+		{
+			if (m_OnStateOutDelegate != null)
+				m_OnStateOutDelegate(a);
+		}
+
+		public void OnCaretMove()
+		{
+			if (m_OnCaretMoveDelegate != null)
+				m_OnCaretMoveDelegate();
+		}
+
+		public void OnCurrentPageChange()
+		{
+			if (m_OnCurrentPageChangeDelegate != null)
+				m_OnCurrentPageChangeDelegate();
+		}
+
+		public void OnCurTextStyleChanged()
+		{
+			if (m_OnCurTextStyleChangedDelegate != null)
+				m_OnCurTextStyleChangedDelegate();
+		}
+
+		public void OnPageCountChanged()
+		{
+			if (m_OnPageCountChangedDelegate != null)
+				m_OnPageCountChangedDelegate();
+		}
+
+		public void OnPageScrolled()
+		{
+			if (m_OnPageScrolledDelegate != null)
+				m_OnPageScrolledDelegate();
+		}
+
+		public void OnZoomChanged()
+		{
+			if (m_OnZoomChangedDelegate != null)
+				m_OnZoomChangedDelegate();
+		}
+
+		public void OnSRVEKeyPress(ref short a)
+		{
+			if (m_OnSRVEKeyPressDelegate != null)
+				m_OnSRVEKeyPressDelegate(ref a);
+		}
+
+		public void OnSRVEDblClick()
+		{
+			if (m_OnSRVEDblClickDelegate != null)
+				m_OnSRVEDblClickDelegate();
+		}
+
+		public void OnSRVEKeyUp(ref short a, short b)
+		{
+			if (m_OnSRVEKeyUpDelegate != null)
+				m_OnSRVEKeyUpDelegate(ref a, b);
+		}
+
+		public void OnSRVEKeyDown(ref short a, short b)
+		{
+			if (m_OnSRVEKeyDownDelegate != null)
+				m_OnSRVEKeyDownDelegate(ref a, b);
+		}
+
+		public void OnDeBugStr(string a)
+		{
+			if (m_OnDeBugStrDelegate != null)
+				m_OnDeBugStrDelegate(a);
+		}
+
+		public void OnCurrentItemInfo(string a, string b, string c, ElementType d, string e, string f, string g, ElementType h, string i)
+		{
+			if (m_OnCurrentItemInfoDelegate != null)
+				m_OnCurrentItemInfoDelegate(a, b, c, d, e, f, g, h, i);
+		}
+
+		public void OnChangeActiveEditor(ActiveEditorType a, ref bool b)
+		{
+			if (m_OnChangeActiveEditorDelegate != null)
+				m_OnChangeActiveEditorDelegate(a, ref b);
+		}
+
+		/// <summary>
+		/// g is forwarded by ref so the handler's allow or deny decision goes back to the control.
+		/// With no handler, the control's own value stands.
+		/// </summary>
+		public void OnElementChanging(string a, string b, string c, string d, string e, string f, ref bool g)
+		{
+			if (m_OnElementChangingDelegate != null)
+				m_OnElementChangingDelegate(a, b, c, d, e, f, ref g);
+		}
+
+		public void OnSaved()
+		{
+			if (m_OnSavedDelegate != null)
+				m_OnSavedDelegate();
+		}
+
+		public void OnLoaded()
+		{
+			if (m_OnLoadedDelegate != null)
+				m_OnLoadedDelegate();
+		}
+
+		public void OnModified(bool a)
+		{
+			if (m_OnModifiedDelegate != null)
+				m_OnModifiedDelegate(a);
+		}
+
+		public void OnDblClickPicture(ref stdole.StdPicture a, ref string b, ref string c, ref string d, ref string e)
+		{
+			if (m_OnDblClickPictureDelegate != null)
+				m_OnDblClickPictureDelegate(ref a, ref b, ref c, ref d, ref e);
+		}
+
+		/// <summary>
+		/// c and d are handed on as out, so a stored handler must set both strings. With no
+		/// handler, they return unchanged.
+		/// </summary>
+		public void OnItemRetrieveRangeList(int a, string b, ref string c, ref string d)
+		{
+			if (m_OnItemRetrieveRangeListDelegate != null)
+				m_OnItemRetrieveRangeListDelegate(a, b, out c, out d);
+		}
+
+		public void OnDocStructChanged(string a, string b, string c)
+		{
+			if (m_OnDocStructChangedDelegate != null)
+				m_OnDocStructChangedDelegate(a, b, c);
+		}
+
+		/// <summary>
+		/// a is forwarded as out, so a stored handler must set it. With no handler, the control
+		/// keeps the value it passed.
+		/// </summary>
+		public void OnDocChanging(ref bool a)
+		{
+			if (m_OnDocChangingDelegate != null)
+				m_OnDocChangingDelegate(out a);
+		}
+
+		/// <summary>
+		/// The constructor is internal, so only code in this assembly creates sinks. Every sink
+		/// starts with no handlers, so each event is ignored until a delegate is stored.
+		/// </summary>
+		internal INorleZaActEvents_SinkHelper()
+		{
+			// The cookie starts at 0 before any connection value is stored.
+			m_dwCookie = 0;
+			m_OnDocChangedDelegate = null;
+			m_OnElementDeletedDelegate = null;
+			m_OnSRVEClickDelegate = null;
+			m_OnMouseDownDelegate = null;
+			m_OnSignatureDelegate = null;
+			m_OnRejectSignatureDelegate = null;
+			m_OnGetElementTextByValueDelegate = null;
+			m_OnGetSegmentResultDelegate = null;
+			m_OnActivateDelegate = null;
+			m_OnClickDelegate = null;
+			m_OnCreateDelegate = null;
+			m_OnDblClickDelegate = null;
+			m_OnDestroyDelegate = null;
+			m_OnDeactivateDelegate = null;
+			m_OnKeyPressDelegate = null;
+			m_OnMouseEnterDelegate = null;
+			m_OnMouseLeaveDelegate = null;
+			m_OnPaintDelegate = null;
+			m_OnStateOutDelegate = null;
+			m_OnCaretMoveDelegate = null;
+			m_OnCurrentPageChangeDelegate = null;
+			m_OnCurTextStyleChangedDelegate = null;
+			m_OnPageCountChangedDelegate = null;
+			m_OnPageScrolledDelegate = null;
+			m_OnZoomChangedDelegate = null;
+			m_OnSRVEKeyPressDelegate = null;
+			m_OnSRVEDblClickDelegate = null;
+			m_OnSRVEKeyUpDelegate = null;
+			m_OnSRVEKeyDownDelegate = null;
+			m_OnDeBugStrDelegate = null;
+			m_OnCurrentItemInfoDelegate = null;
+			m_OnChangeActiveEditorDelegate = null;
+			m_OnElementChangingDelegate = null;
+			m_OnSavedDelegate = null;
+			m_OnLoadedDelegate = null;
+			m_OnModifiedDelegate = null;
+			m_OnDblClickPictureDelegate = null;
+			m_OnItemRetrieveRangeListDelegate = null;
+			m_OnDocStructChangedDelegate = null;
+			m_OnDocChangingDelegate = null;
+		}
+	}
+}
