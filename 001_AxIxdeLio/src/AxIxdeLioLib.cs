@@ -249,11 +249,11 @@ namespace AxIxdeLio
                 {
                     throw new InvalidActiveXStateException("BackGroundPicture", ActiveXInvokeKind.PropertySet);
                 }
-                // The Image is turned into an OLE picture and then cast to StdPicture, which the
-                // interop property expects. If the converter returns an object that cannot be cast
+                // The Image is turned into an OLE picture and then cast to StdPicture, which
+                // let_BackGroundPicture takes. If the converter returns an object that cannot be cast
                 // to StdPicture, the setter throws InvalidCastException before the control is
                 // touched.
-                this.ocx.BackGroundPicture = ((stdole.StdPicture)(GetIPictureFromPicture(value)));
+                this.ocx.let_BackGroundPicture((stdole.StdPicture)(GetIPictureFromPicture(value)));
             }
         }
         
@@ -277,7 +277,7 @@ namespace AxIxdeLio
                 // The control's IFont is converted into a new System.Drawing.Font on every read,
                 // so two reads give two separate Font objects. Change the font by assigning the
                 // property, not by expecting edits to a returned Font to reach the control.
-                return GetFontFromIFont(this.ocx.PageNoFont);
+                return GetFontFromIFont(this.ocx.get_PageNoFont());
             }
             set
             {

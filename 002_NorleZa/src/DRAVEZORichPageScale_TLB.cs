@@ -1,4 +1,4 @@
-namespace NorleZa
+namespace IxdeLio
 {
 	using System.Runtime.InteropServices;
 
@@ -189,10 +189,11 @@ namespace NorleZa
 
 		/// <summary>
 		/// The delegate takes b as out, so any stored handler must assign it. With no handler, b
-		/// keeps the value the control passed.
+		/// goes back to the control as null.
 		/// </summary>
-		public void OnGetElementTextByValue(string a, ref string b, string c, string d)
+		public void OnGetElementTextByValue(string a, out string b, string c, string d)
 		{
+			b = null;
 			if (m_OnGetElementTextByValueDelegate != null)
 				m_OnGetElementTextByValueDelegate(a, out b, c, d);
 		}
@@ -387,10 +388,11 @@ namespace NorleZa
 
 		/// <summary>
 		/// c and d are handed on as out, so a stored handler must set both strings. With no
-		/// handler, they return unchanged.
+		/// handler, both go back as null.
 		/// </summary>
-		public void OnItemRetrieveRangeList(int a, string b, ref string c, ref string d)
+		public void OnItemRetrieveRangeList(int a, string b, out string c, out string d)
 		{
+			c = d = null;
 			if (m_OnItemRetrieveRangeListDelegate != null)
 				m_OnItemRetrieveRangeListDelegate(a, b, out c, out d);
 		}
@@ -402,11 +404,12 @@ namespace NorleZa
 		}
 
 		/// <summary>
-		/// a is forwarded as out, so a stored handler must set it. With no handler, the control
-		/// keeps the value it passed.
+		/// a is forwarded as out, so a stored handler must set it. With no handler, it goes back
+		/// as false.
 		/// </summary>
-		public void OnDocChanging(ref bool a)
+		public void OnDocChanging(out bool a)
 		{
+			a = false;
 			if (m_OnDocChangingDelegate != null)
 				m_OnDocChangingDelegate(out a);
 		}

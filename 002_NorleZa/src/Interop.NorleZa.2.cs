@@ -1,4 +1,4 @@
-namespace NorleZa
+namespace IxdeLio
 {
 	using System;
 	using Microsoft.Win32;

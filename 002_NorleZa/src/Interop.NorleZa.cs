@@ -1,4 +1,4 @@
-namespace NorleZa
+namespace IxdeLio
 {
     using System;
     using System.Runtime.InteropServices;
@@ -461,7 +461,8 @@ namespace NorleZa
         void HideAllEmptyElement([InAttribute()] bool IsHidden);
         
         /// <summary>
-        /// Write-only put accessor. No getter is declared for this DispId.
+        /// Put accessor. Its getter is the BackGroundPicture property at the end of the interface,
+        /// after the last slot.
         /// </summary>
         [DispIdAttribute(409)]
         void let_BackGroundPicture([InAttribute()] [MarshalAsAttribute(UnmanagedType.Interface)] stdole.StdPicture Value);
@@ -836,5 +837,139 @@ namespace NorleZa
         
         [DispIdAttribute(532)]
         bool SetElementValueByTitleV2([InAttribute()] [MarshalAsAttribute(UnmanagedType.BStr)] string xmldef, [InAttribute()] bool OnlyValue, [InAttribute()] bool OnlyHeaderAndFooter, [InAttribute()] bool IsForce);
+        
+        /// <summary>
+        /// The members from here on are the ones AxIxdeLio calls that the slots above lack. They
+        /// follow the last slot, as new members must. The properties carry the DispIds of their
+        /// AxIxdeLio wrappers; the ids of the methods below are not known from these files, so
+        /// they carry none.
+        /// </summary>
+        [DispIdAttribute(390)]
+        int ZoomPercent { get; set; }
+        
+        [DispIdAttribute(391)]
+        int ZoomPercentEdit { get; set; }
+        
+        [DispIdAttribute(228)]
+        bool ParentCustomHint { get; set; }
+        
+        [DispIdAttribute(359)]
+        bool Modified { get; set; }
+        
+        [DispIdAttribute(361)]
+        int UndoLimit { get; set; }
+        
+        [DispIdAttribute(392)]
+        bool IsMarginRectVisible { get; set; }
+        
+        [DispIdAttribute(393)]
+        bool StateView { get; set; }
+        
+        [DispIdAttribute(409)]
+        stdole.StdPicture BackGroundPicture { get; }
+        
+        [DispIdAttribute(410)]
+        bool HeaderVisible { get; set; }
+        
+        [DispIdAttribute(411)]
+        float HeaderY { get; set; }
+        
+        [DispIdAttribute(412)]
+        ElementCollection Elements { get; }
+        
+        [DispIdAttribute(413)]
+        int Handle { get; }
+        
+        [DispIdAttribute(426)]
+        bool TableAutoAddRow { get; set; }
+        
+        [DispIdAttribute(427)]
+        bool ThumbilsVisible { get; set; }
+        
+        [DispIdAttribute(428)]
+        bool SimpleViewMode { get; set; }
+        
+        [DispIdAttribute(429)]
+        bool SclRVRulerVVisible { get; set; }
+        
+        [DispIdAttribute(430)]
+        bool SclRVRulerHVisible { get; set; }
+        
+        [DispIdAttribute(431)]
+        bool ScrollBarVVisible { get; set; }
+        
+        [DispIdAttribute(432)]
+        bool ScrollBarHVisible { get; set; }
+        
+        [DispIdAttribute(433)]
+        bool BackGroudVisible { get; set; }
+        
+        [DispIdAttribute(434)]
+        TxBorderPenStyle BorderPenStyle { get; set; }
+        
+        [DispIdAttribute(437)]
+        string Ver { get; set; }
+        
+        [DispIdAttribute(443)]
+        bool StatusBarVisible { get; set; }
+        
+        [DispIdAttribute(445)]
+        bool CanEdit { get; set; }
+        
+        [DispIdAttribute(450)]
+        bool DisableCopyElement { get; set; }
+        
+        [DispIdAttribute(357)]
+        float PageWidth { get; set; }
+        
+        [DispIdAttribute(453)]
+        float PageHeight { get; set; }
+        
+        [DispIdAttribute(454)]
+        bool CanPopMenu { get; set; }
+        
+        [DispIdAttribute(346)]
+        float LeftMargin { get; set; }
+        
+        [DispIdAttribute(468)]
+        bool CanInput { get; set; }
+        
+        [DispIdAttribute(470)]
+        bool TableGridVisible { get; set; }
+        
+        [DispIdAttribute(474)]
+        bool CanEditHeader { get; set; }
+        
+        [DispIdAttribute(475)]
+        bool CanEditFooter { get; set; }
+        
+        [DispIdAttribute(488)]
+        bool IsRevision { get; set; }
+        
+        [DispIdAttribute(489)]
+        string RevisionTag { get; set; }
+        
+        [DispIdAttribute(490)]
+        [ComAliasNameAttribute("stdole.OLE_COLOR")] uint RevisionAddColor { get; set; }
+        
+        [DispIdAttribute(491)]
+        [ComAliasNameAttribute("stdole.OLE_COLOR")] uint RevisionDelColor { get; set; }
+        
+        [DispIdAttribute(504)]
+        string MaskText { get; set; }
+        
+        void AssignElementExt([InAttribute()] ParaType F_ParaType, [InAttribute()] [MarshalAsAttribute(UnmanagedType.BStr)] string F_ParaStr, [InAttribute()] ParaType A_ParaType, [InAttribute()] [MarshalAsAttribute(UnmanagedType.BStr)] string A_ParaStr, [InAttribute()] bool AsignBool, [InAttribute()] bool AllFindItmeBool);
+        
+        void FontUnderLineEx([InAttribute()] UnderLineType UnderLineType, [InAttribute()] [ComAliasNameAttribute("stdole.OLE_COLOR")] uint UnderLineColor);
+        
+        void GetElementInfo([InAttribute()] [MarshalAsAttribute(UnmanagedType.BStr)] string IID, [MarshalAsAttribute(UnmanagedType.BStr)] out string SID, [MarshalAsAttribute(UnmanagedType.BStr)] out string ItemText, out ElementType ElementType, [MarshalAsAttribute(UnmanagedType.BStr)] out string ElementtStr);
+        
+        void InsertElement([InAttribute()] ElementType ElementType, [InAttribute()] [MarshalAsAttribute(UnmanagedType.BStr)] string ElementText);
+        
+        void InsertSignaturePos([InAttribute()] [MarshalAsAttribute(UnmanagedType.BStr)] string SignPrefix, [InAttribute()] [MarshalAsAttribute(UnmanagedType.BStr)] string SignPosPlaceHolder, [InAttribute()] [MarshalAsAttribute(UnmanagedType.BStr)] string SignPosName, [InAttribute()] SignaturePosType SignPosType);
+        
+        void InsertTableByColRow([InAttribute()] int ColCnt, [InAttribute()] int RowCnt, [InAttribute()] bool NoBorder, [InAttribute()] LocType CursorPos);
+        
+        void OpElementByIid([InAttribute()] [MarshalAsAttribute(UnmanagedType.BStr)] string IID, [InAttribute()] ElementOpType OpType, [InAttribute()] [MarshalAsAttribute(UnmanagedType.BStr)] string XMLStr);
     }
 }

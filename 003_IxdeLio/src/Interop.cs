@@ -228,4 +228,32 @@ namespace IxdeLio {
         
         HRight = 2,
     }
+    
+    /// <summary>
+    /// An element that a caller hands to IElementCollection.Add. No member of it is called.
+    /// </summary>
+    public interface AElement {
+    }
+    
+    /// <summary>
+    /// The collection that the control's Elements property returns; ElementCollectionClass
+    /// implements it.
+    /// </summary>
+    public interface ElementCollection : IElementCollection {
+    }
+    
+    /// <summary>
+    /// The editing state that OnStateOut carries. No member of it is called.
+    /// </summary>
+    public interface IEditState {
+    }
+    
+    public interface EditState : IEditState {
+    }
+    
+    /// <summary>
+    /// The segment result that OnGetSegmentResult hands to a handler and takes back.
+    /// </summary>
+    public interface SegmentItemInfos {
+    }
 }
