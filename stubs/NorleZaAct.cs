@@ -4,6 +4,7 @@
 // control: every member appends its name and arguments to Calls, the document is a plain-text
 // body with items (elements, sections, sub-documents, signatures, pictures, revisions) kept by
 // IID as XML, and events go to the sinks advised on its one connection point, through Fire.
+// Handlers added through INorleZaActEvents_Event go to the event provider that interface names.
 // It has no window: Handle answers the handle it was initialised with (InitOCX). Dialog commands
 // (Open, Find, InsertTable...) are only recorded. Members of INorleZaAct that AxIxdeLio never
 // calls throw NotSupportedException.
@@ -21,7 +22,7 @@ namespace IxdeLio
     using System.Xml.Linq;
 
     [Guid("95A78233-6E56-42F4-9564-C6F475389B42")]
-    public class NorleZaAct : INorleZaAct, IConnectionPointContainer, IConnectionPoint
+    public class NorleZaAct : INorleZaAct, IConnectionPointContainer, IConnectionPoint, INorleZaActEvents_Event
     {
         public readonly List<string> Calls = new List<string>();
 
@@ -1140,5 +1141,268 @@ namespace IxdeLio
         }
 
         void IConnectionPoint.EnumConnections(out IEnumConnections ppEnum) { throw NotUsed(); }
+
+        // Events on the control object: what the runtime does for a COM object, done here. The
+        // event provider named by the interface's ComEventInterface attribute is made once, with
+        // this control as its container, and each add and remove is handed to it.
+
+        private object provider;
+
+        private void Provider(string accessor, Delegate handler)
+        {
+            if (provider == null)
+            {
+                var attribute = (ComEventInterfaceAttribute)typeof(INorleZaActEvents_Event).GetCustomAttributes(typeof(ComEventInterfaceAttribute), false)[0];
+                provider = Activator.CreateInstance(attribute.EventProvider, this);
+            }
+            try
+            {
+                provider.GetType().GetMethod(accessor).Invoke(provider, new object[] { handler });
+            }
+            catch (System.Reflection.TargetInvocationException e)
+            {
+                System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw();
+            }
+        }
+
+        event INorleZaActEvents_OnDocChangedEventHandler INorleZaActEvents_Event.OnDocChanged
+        {
+            add { Provider("add_OnDocChanged", value); }
+            remove { Provider("remove_OnDocChanged", value); }
+        }
+
+        event INorleZaActEvents_OnElementDeletedEventHandler INorleZaActEvents_Event.OnElementDeleted
+        {
+            add { Provider("add_OnElementDeleted", value); }
+            remove { Provider("remove_OnElementDeleted", value); }
+        }
+
+        event INorleZaActEvents_OnSRVEClickEventHandler INorleZaActEvents_Event.OnSRVEClick
+        {
+            add { Provider("add_OnSRVEClick", value); }
+            remove { Provider("remove_OnSRVEClick", value); }
+        }
+
+        event INorleZaActEvents_OnMouseDownEventHandler INorleZaActEvents_Event.OnMouseDown
+        {
+            add { Provider("add_OnMouseDown", value); }
+            remove { Provider("remove_OnMouseDown", value); }
+        }
+
+        event INorleZaActEvents_OnSignatureEventHandler INorleZaActEvents_Event.OnSignature
+        {
+            add { Provider("add_OnSignature", value); }
+            remove { Provider("remove_OnSignature", value); }
+        }
+
+        event INorleZaActEvents_OnRejectSignatureEventHandler INorleZaActEvents_Event.OnRejectSignature
+        {
+            add { Provider("add_OnRejectSignature", value); }
+            remove { Provider("remove_OnRejectSignature", value); }
+        }
+
+        event INorleZaActEvents_OnGetElementTextByValueEventHandler INorleZaActEvents_Event.OnGetElementTextByValue
+        {
+            add { Provider("add_OnGetElementTextByValue", value); }
+            remove { Provider("remove_OnGetElementTextByValue", value); }
+        }
+
+        event INorleZaActEvents_OnGetSegmentResultEventHandler INorleZaActEvents_Event.OnGetSegmentResult
+        {
+            add { Provider("add_OnGetSegmentResult", value); }
+            remove { Provider("remove_OnGetSegmentResult", value); }
+        }
+
+        event INorleZaActEvents_OnActivateEventHandler INorleZaActEvents_Event.OnActivate
+        {
+            add { Provider("add_OnActivate", value); }
+            remove { Provider("remove_OnActivate", value); }
+        }
+
+        event INorleZaActEvents_OnClickEventHandler INorleZaActEvents_Event.OnClick
+        {
+            add { Provider("add_OnClick", value); }
+            remove { Provider("remove_OnClick", value); }
+        }
+
+        event INorleZaActEvents_OnCreateEventHandler INorleZaActEvents_Event.OnCreate
+        {
+            add { Provider("add_OnCreate", value); }
+            remove { Provider("remove_OnCreate", value); }
+        }
+
+        event INorleZaActEvents_OnDblClickEventHandler INorleZaActEvents_Event.OnDblClick
+        {
+            add { Provider("add_OnDblClick", value); }
+            remove { Provider("remove_OnDblClick", value); }
+        }
+
+        event INorleZaActEvents_OnDestroyEventHandler INorleZaActEvents_Event.OnDestroy
+        {
+            add { Provider("add_OnDestroy", value); }
+            remove { Provider("remove_OnDestroy", value); }
+        }
+
+        event INorleZaActEvents_OnDeactivateEventHandler INorleZaActEvents_Event.OnDeactivate
+        {
+            add { Provider("add_OnDeactivate", value); }
+            remove { Provider("remove_OnDeactivate", value); }
+        }
+
+        event INorleZaActEvents_OnKeyPressEventHandler INorleZaActEvents_Event.OnKeyPress
+        {
+            add { Provider("add_OnKeyPress", value); }
+            remove { Provider("remove_OnKeyPress", value); }
+        }
+
+        event INorleZaActEvents_OnMouseEnterEventHandler INorleZaActEvents_Event.OnMouseEnter
+        {
+            add { Provider("add_OnMouseEnter", value); }
+            remove { Provider("remove_OnMouseEnter", value); }
+        }
+
+        event INorleZaActEvents_OnMouseLeaveEventHandler INorleZaActEvents_Event.OnMouseLeave
+        {
+            add { Provider("add_OnMouseLeave", value); }
+            remove { Provider("remove_OnMouseLeave", value); }
+        }
+
+        event INorleZaActEvents_OnPaintEventHandler INorleZaActEvents_Event.OnPaint
+        {
+            add { Provider("add_OnPaint", value); }
+            remove { Provider("remove_OnPaint", value); }
+        }
+
+        event INorleZaActEvents_OnStateOutEventHandler INorleZaActEvents_Event.OnStateOut
+        {
+            add { Provider("add_OnStateOut", value); }
+            remove { Provider("remove_OnStateOut", value); }
+        }
+
+        event INorleZaActEvents_OnCaretMoveEventHandler INorleZaActEvents_Event.OnCaretMove
+        {
+            add { Provider("add_OnCaretMove", value); }
+            remove { Provider("remove_OnCaretMove", value); }
+        }
+
+        event INorleZaActEvents_OnCurrentPageChangeEventHandler INorleZaActEvents_Event.OnCurrentPageChange
+        {
+            add { Provider("add_OnCurrentPageChange", value); }
+            remove { Provider("remove_OnCurrentPageChange", value); }
+        }
+
+        event INorleZaActEvents_OnCurTextStyleChangedEventHandler INorleZaActEvents_Event.OnCurTextStyleChanged
+        {
+            add { Provider("add_OnCurTextStyleChanged", value); }
+            remove { Provider("remove_OnCurTextStyleChanged", value); }
+        }
+
+        event INorleZaActEvents_OnPageCountChangedEventHandler INorleZaActEvents_Event.OnPageCountChanged
+        {
+            add { Provider("add_OnPageCountChanged", value); }
+            remove { Provider("remove_OnPageCountChanged", value); }
+        }
+
+        event INorleZaActEvents_OnPageScrolledEventHandler INorleZaActEvents_Event.OnPageScrolled
+        {
+            add { Provider("add_OnPageScrolled", value); }
+            remove { Provider("remove_OnPageScrolled", value); }
+        }
+
+        event INorleZaActEvents_OnZoomChangedEventHandler INorleZaActEvents_Event.OnZoomChanged
+        {
+            add { Provider("add_OnZoomChanged", value); }
+            remove { Provider("remove_OnZoomChanged", value); }
+        }
+
+        event INorleZaActEvents_OnSRVEKeyPressEventHandler INorleZaActEvents_Event.OnSRVEKeyPress
+        {
+            add { Provider("add_OnSRVEKeyPress", value); }
+            remove { Provider("remove_OnSRVEKeyPress", value); }
+        }
+
+        event INorleZaActEvents_OnSRVEDblClickEventHandler INorleZaActEvents_Event.OnSRVEDblClick
+        {
+            add { Provider("add_OnSRVEDblClick", value); }
+            remove { Provider("remove_OnSRVEDblClick", value); }
+        }
+
+        event INorleZaActEvents_OnSRVEKeyUpEventHandler INorleZaActEvents_Event.OnSRVEKeyUp
+        {
+            add { Provider("add_OnSRVEKeyUp", value); }
+            remove { Provider("remove_OnSRVEKeyUp", value); }
+        }
+
+        event INorleZaActEvents_OnSRVEKeyDownEventHandler INorleZaActEvents_Event.OnSRVEKeyDown
+        {
+            add { Provider("add_OnSRVEKeyDown", value); }
+            remove { Provider("remove_OnSRVEKeyDown", value); }
+        }
+
+        event INorleZaActEvents_OnDeBugStrEventHandler INorleZaActEvents_Event.OnDeBugStr
+        {
+            add { Provider("add_OnDeBugStr", value); }
+            remove { Provider("remove_OnDeBugStr", value); }
+        }
+
+        event INorleZaActEvents_OnCurrentItemInfoEventHandler INorleZaActEvents_Event.OnCurrentItemInfo
+        {
+            add { Provider("add_OnCurrentItemInfo", value); }
+            remove { Provider("remove_OnCurrentItemInfo", value); }
+        }
+
+        event INorleZaActEvents_OnChangeActiveEditorEventHandler INorleZaActEvents_Event.OnChangeActiveEditor
+        {
+            add { Provider("add_OnChangeActiveEditor", value); }
+            remove { Provider("remove_OnChangeActiveEditor", value); }
+        }
+
+        event INorleZaActEvents_OnElementChangingEventHandler INorleZaActEvents_Event.OnElementChanging
+        {
+            add { Provider("add_OnElementChanging", value); }
+            remove { Provider("remove_OnElementChanging", value); }
+        }
+
+        event INorleZaActEvents_OnSavedEventHandler INorleZaActEvents_Event.OnSaved
+        {
+            add { Provider("add_OnSaved", value); }
+            remove { Provider("remove_OnSaved", value); }
+        }
+
+        event INorleZaActEvents_OnLoadedEventHandler INorleZaActEvents_Event.OnLoaded
+        {
+            add { Provider("add_OnLoaded", value); }
+            remove { Provider("remove_OnLoaded", value); }
+        }
+
+        event INorleZaActEvents_OnModifiedEventHandler INorleZaActEvents_Event.OnModified
+        {
+            add { Provider("add_OnModified", value); }
+            remove { Provider("remove_OnModified", value); }
+        }
+
+        event INorleZaActEvents_OnDblClickPictureEventHandler INorleZaActEvents_Event.OnDblClickPicture
+        {
+            add { Provider("add_OnDblClickPicture", value); }
+            remove { Provider("remove_OnDblClickPicture", value); }
+        }
+
+        event INorleZaActEvents_OnItemRetrieveRangeListEventHandler INorleZaActEvents_Event.OnItemRetrieveRangeList
+        {
+            add { Provider("add_OnItemRetrieveRangeList", value); }
+            remove { Provider("remove_OnItemRetrieveRangeList", value); }
+        }
+
+        event INorleZaActEvents_OnDocStructChangedEventHandler INorleZaActEvents_Event.OnDocStructChanged
+        {
+            add { Provider("add_OnDocStructChanged", value); }
+            remove { Provider("remove_OnDocStructChanged", value); }
+        }
+
+        event INorleZaActEvents_OnDocChangingEventHandler INorleZaActEvents_Event.OnDocChanging
+        {
+            add { Provider("add_OnDocChanging", value); }
+            remove { Provider("remove_OnDocChanging", value); }
+        }
     }
 }

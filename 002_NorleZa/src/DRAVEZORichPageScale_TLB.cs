@@ -5,7 +5,7 @@ namespace IxdeLio
 	/// <summary>
 	/// Calls from the control arrive through IDispatch and are matched by DispId, not by method
 	/// name or order. Each number must equal the ID the control fires, or that event never reaches
-	/// its handler. The numbers 211, 223, 224 and 236 are not declared here.
+	/// its handler.
 	/// </summary>
 	[ComImport]
 	[Guid("5FE2B1F3-BE6B-4A1F-9EFE-2D8E0EF17DFC")]
@@ -47,6 +47,9 @@ namespace IxdeLio
 		[DispId(210)]
 		void OnPaint();
 
+		[DispId(211)]
+		void OnStateOut([MarshalAs(UnmanagedType.Interface)] EditState StateInfo);
+
 		[DispId(212)]
 		void OnCaretMove();
 
@@ -82,6 +85,15 @@ namespace IxdeLio
 
 		[DispId(222)]
 		void OnDeBugStr([MarshalAs(UnmanagedType.BStr)] string BugStr);
+
+		[DispId(223)]
+		void OnCurrentItemInfo([MarshalAs(UnmanagedType.BStr)] string IID, [MarshalAs(UnmanagedType.BStr)] string SID, [MarshalAs(UnmanagedType.BStr)] string ItemText, ElementType ComponentType, [MarshalAs(UnmanagedType.BStr)] string ComponentText, [MarshalAs(UnmanagedType.BStr)] string ParentIID, [MarshalAs(UnmanagedType.BStr)] string ParentSID, ElementType ParentComponentType, [MarshalAs(UnmanagedType.BStr)] string ParentComponentText);
+
+		/// <summary>
+		/// Cancel is passed by reference, so a handler can stop the switch of editing area.
+		/// </summary>
+		[DispId(224)]
+		void OnChangeActiveEditor(ActiveEditorType EditorType, ref bool Cancel);
 
 		/// <summary>
 		/// AllowChange goes back to the control; a handler that sets it to false is asking the
@@ -134,6 +146,9 @@ namespace IxdeLio
 		[DispId(235)]
 		void OnSRVEClick();
 
+		[DispId(236)]
+		void OnMouseDown(int X, int Y, TxMouseButton MouseButton);
+
 		/// <summary>
 		/// OnSignature and OnRejectSignature share the same argument layout.
 		/// </summary>
@@ -145,6 +160,9 @@ namespace IxdeLio
 
 		[DispId(239)]
 		void OnGetElementTextByValue([MarshalAs(UnmanagedType.BStr)] string elementValue, [MarshalAs(UnmanagedType.BStr)] out string ElementText, [MarshalAs(UnmanagedType.BStr)] string elementId, [MarshalAs(UnmanagedType.BStr)] string elementIid);
+
+		[DispId(240)]
+		void OnGetSegmentResult([MarshalAs(UnmanagedType.BStr)] string SelText, [MarshalAs(UnmanagedType.Interface)] ref SegmentItemInfos Result);
 	}
 
 	[ClassInterface(ClassInterfaceType.None)]

@@ -45,6 +45,58 @@ namespace IxdeLio
 	public delegate void INorleZaActEvents_OnDocStructChangedEventHandler(string sectionId, string subDocId, string docStructXml);
 	public delegate void INorleZaActEvents_OnDocChangingEventHandler(out bool canEdit);
 
+
+	/// <summary>
+	/// The events of INorleZaActEvents as .NET events of the control object. The runtime makes the
+	/// event provider this attribute names, over the control as its connection point container,
+	/// and hands each add and remove to it.
+	/// </summary>
+	[System.Runtime.InteropServices.ComEventInterface(typeof(INorleZaActEvents), typeof(INorleZaActEvents_EventProvider))]
+	[System.Runtime.InteropServices.ComVisible(false)]
+	[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+	public interface INorleZaActEvents_Event
+	{
+		event INorleZaActEvents_OnDocChangedEventHandler OnDocChanged;
+		event INorleZaActEvents_OnElementDeletedEventHandler OnElementDeleted;
+		event INorleZaActEvents_OnSRVEClickEventHandler OnSRVEClick;
+		event INorleZaActEvents_OnMouseDownEventHandler OnMouseDown;
+		event INorleZaActEvents_OnSignatureEventHandler OnSignature;
+		event INorleZaActEvents_OnRejectSignatureEventHandler OnRejectSignature;
+		event INorleZaActEvents_OnGetElementTextByValueEventHandler OnGetElementTextByValue;
+		event INorleZaActEvents_OnGetSegmentResultEventHandler OnGetSegmentResult;
+		event INorleZaActEvents_OnActivateEventHandler OnActivate;
+		event INorleZaActEvents_OnClickEventHandler OnClick;
+		event INorleZaActEvents_OnCreateEventHandler OnCreate;
+		event INorleZaActEvents_OnDblClickEventHandler OnDblClick;
+		event INorleZaActEvents_OnDestroyEventHandler OnDestroy;
+		event INorleZaActEvents_OnDeactivateEventHandler OnDeactivate;
+		event INorleZaActEvents_OnKeyPressEventHandler OnKeyPress;
+		event INorleZaActEvents_OnMouseEnterEventHandler OnMouseEnter;
+		event INorleZaActEvents_OnMouseLeaveEventHandler OnMouseLeave;
+		event INorleZaActEvents_OnPaintEventHandler OnPaint;
+		event INorleZaActEvents_OnStateOutEventHandler OnStateOut;
+		event INorleZaActEvents_OnCaretMoveEventHandler OnCaretMove;
+		event INorleZaActEvents_OnCurrentPageChangeEventHandler OnCurrentPageChange;
+		event INorleZaActEvents_OnCurTextStyleChangedEventHandler OnCurTextStyleChanged;
+		event INorleZaActEvents_OnPageCountChangedEventHandler OnPageCountChanged;
+		event INorleZaActEvents_OnPageScrolledEventHandler OnPageScrolled;
+		event INorleZaActEvents_OnZoomChangedEventHandler OnZoomChanged;
+		event INorleZaActEvents_OnSRVEKeyPressEventHandler OnSRVEKeyPress;
+		event INorleZaActEvents_OnSRVEDblClickEventHandler OnSRVEDblClick;
+		event INorleZaActEvents_OnSRVEKeyUpEventHandler OnSRVEKeyUp;
+		event INorleZaActEvents_OnSRVEKeyDownEventHandler OnSRVEKeyDown;
+		event INorleZaActEvents_OnDeBugStrEventHandler OnDeBugStr;
+		event INorleZaActEvents_OnCurrentItemInfoEventHandler OnCurrentItemInfo;
+		event INorleZaActEvents_OnChangeActiveEditorEventHandler OnChangeActiveEditor;
+		event INorleZaActEvents_OnElementChangingEventHandler OnElementChanging;
+		event INorleZaActEvents_OnSavedEventHandler OnSaved;
+		event INorleZaActEvents_OnLoadedEventHandler OnLoaded;
+		event INorleZaActEvents_OnModifiedEventHandler OnModified;
+		event INorleZaActEvents_OnDblClickPictureEventHandler OnDblClickPicture;
+		event INorleZaActEvents_OnItemRetrieveRangeListEventHandler OnItemRetrieveRangeList;
+		event INorleZaActEvents_OnDocStructChangedEventHandler OnDocStructChanged;
+		event INorleZaActEvents_OnDocChangingEventHandler OnDocChanging;
+	}
 	public sealed partial class INorleZaActEvents_SinkHelper
 	{
 		/// <summary>
