@@ -60,6 +60,11 @@ namespace IxdeLio
         private T Get<T>(string name)
         {
             Log("get_" + name);
+            return Stored<T>(name);
+        }
+
+        private T Stored<T>(string name)
+        {
             object value;
             return properties.TryGetValue(name, out value) ? (T)value : default(T);
         }
@@ -93,18 +98,13 @@ namespace IxdeLio
         private void Edit(Action change)
         {
             undo.Add(Document(false).ToString());
-            if (UndoLimitValue > 0 && undo.Count > UndoLimitValue)
+            if (Stored<int>("UndoLimit") > 0 && undo.Count > Stored<int>("UndoLimit"))
             {
                 undo.RemoveAt(0);
             }
             redo.Clear();
             change();
             Changed();
-        }
-
-        private int UndoLimitValue
-        {
-            get { object value; return properties.TryGetValue("UndoLimit", out value) ? (int)value : 0; }
         }
 
         private void Changed()
@@ -151,7 +151,7 @@ namespace IxdeLio
             return string.IsNullOrEmpty(iid) || iid == "''" ? Guid.NewGuid().ToString("N") : iid;
         }
 
-        private XElement Add(XElement item)
+        private void Add(XElement item)
         {
             if (item.Attribute("IID") == null)
             {
@@ -162,7 +162,6 @@ namespace IxdeLio
                 item.SetAttributeValue("Parent", currentSection);
             }
             Edit(() => items.Add(item));
-            return item;
         }
 
         private void Remove(XElement item)
@@ -234,7 +233,7 @@ namespace IxdeLio
         public bool SaveSelectionToXML(out string XMLStr, bool IgnorePic)
         {
             Log(nameof(SaveSelectionToXML), IgnorePic);
-            XMLStr = selectionLength > 0 ? new XElement("Document", new XElement("Text", body.Substring(selectionStart, selectionLength))).ToString() : null;
+            XMLStr = selectionLength > 0 ? new XElement("Document", new XElement("Text", Selected)).ToString() : null;
             return XMLStr != null;
         }
 
@@ -300,6 +299,11 @@ namespace IxdeLio
 
         // Text, caret, selection and clipboard. Lines and columns count from 0.
 
+        private string Selected
+        {
+            get { return body.Substring(selectionStart, selectionLength); }
+        }
+
         private int CaretOffset()
         {
             string[] lines = body.Split('\n');
@@ -322,17 +326,12 @@ namespace IxdeLio
             {
                 body = body.Remove(offset, selectionLength).Insert(offset, text);
                 selectionLength = 0;
-                if (IsRevisionValue)
+                if (Stored<bool>("IsRevision"))
                 {
-                    items.Add(new XElement("Revision", new XAttribute("ItemNo", ++nextItemNo), new XAttribute("IID", NewIid(null)), new XAttribute("Tag", properties.ContainsKey("RevisionTag") ? properties["RevisionTag"] : ""), new XAttribute("Text", text)));
+                    items.Add(new XElement("Revision", new XAttribute("ItemNo", ++nextItemNo), new XAttribute("IID", NewIid(null)), new XAttribute("Tag", Stored<string>("RevisionTag") ?? ""), new XAttribute("Text", text)));
                 }
             });
             MoveCaret(caretBefore ? offset : offset + text.Length);
-        }
-
-        private bool IsRevisionValue
-        {
-            get { return properties.ContainsKey("IsRevision") && (bool)properties["IsRevision"]; }
         }
 
         public bool AddText(string text)
@@ -384,7 +383,7 @@ namespace IxdeLio
             Log(nameof(CopyDef));
             if (selectionLength > 0)
             {
-                clipboard = body.Substring(selectionStart, selectionLength);
+                clipboard = Selected;
             }
         }
 
@@ -393,7 +392,7 @@ namespace IxdeLio
             Log(nameof(CutDef));
             if (selectionLength > 0)
             {
-                clipboard = body.Substring(selectionStart, selectionLength);
+                clipboard = Selected;
                 Insert("", false);
             }
         }
@@ -416,23 +415,25 @@ namespace IxdeLio
         public void Undo()
         {
             Log(nameof(Undo));
-            if (undo.Count > 0)
-            {
-                redo.Add(Document(false).ToString());
-                Load(undo[undo.Count - 1]);
-                undo.RemoveAt(undo.Count - 1);
-                Changed();
-            }
+            Step(undo, redo);
         }
 
         public void ReDo()
         {
             Log(nameof(ReDo));
-            if (redo.Count > 0)
+            Step(redo, undo);
+        }
+
+        /// <summary>
+        /// Goes back to the last document of one history, keeping the present one in the other.
+        /// </summary>
+        private void Step(List<string> from, List<string> to)
+        {
+            if (from.Count > 0)
             {
-                undo.Add(Document(false).ToString());
-                Load(redo[redo.Count - 1]);
-                redo.RemoveAt(redo.Count - 1);
+                to.Add(Document(false).ToString());
+                Load(from[from.Count - 1]);
+                from.RemoveAt(from.Count - 1);
                 Changed();
             }
         }
@@ -924,7 +925,7 @@ namespace IxdeLio
         public void ToggleStatusBar()
         {
             Log(nameof(ToggleStatusBar));
-            properties["StatusBarVisible"] = !(properties.ContainsKey("StatusBarVisible") && (bool)properties["StatusBarVisible"]);
+            properties["StatusBarVisible"] = !Stored<bool>("StatusBarVisible");
         }
 
         // Commands whose work is the control's own (dialogs, formatting, tables, printing): the

@@ -17,8 +17,6 @@ namespace AxIxdeLio.Tests
         {
             Ax.CreateControl();
             Control = (NorleZaAct)Ax.GetOcx();
-            Ax.NewFile();
-            Control.Calls.Clear();
         }
 
         /// <summary>

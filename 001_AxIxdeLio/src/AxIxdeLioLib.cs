@@ -250,9 +250,9 @@ namespace AxIxdeLio
                     throw new InvalidActiveXStateException("BackGroundPicture", ActiveXInvokeKind.PropertySet);
                 }
                 // The Image is turned into an OLE picture and then cast to StdPicture, which
-                // let_BackGroundPicture takes. If the converter returns an object that cannot be cast
-                // to StdPicture, the setter throws InvalidCastException before the control is
-                // touched.
+                // let_BackGroundPicture takes. If the converter returns an object that cannot be
+                // cast to StdPicture, the setter throws InvalidCastException before the control
+                // is touched.
                 this.ocx.let_BackGroundPicture((stdole.StdPicture)(GetIPictureFromPicture(value)));
             }
         }
