@@ -1,4 +1,6 @@
 using System.IO;
+using System.Runtime.InteropServices;
+using IxdeLio;
 using Xunit;
 
 namespace AxIxdeLio.Tests
@@ -47,6 +49,29 @@ namespace AxIxdeLio.Tests
                 Assert.Contains("InsertFile()", hosted.Control.Calls);
             }
             File.Delete(file);
+        }
+
+        // Job 3 through the editor's vtable: the bool and the array are the component's retvals,
+        // and a failing HRESULT is raised, not read as the result.
+        [Fact]
+        public void XmlMembersAnswerTheComponentsRetvalAndRaiseItsFailure()
+        {
+            INorleZaAct component = VtableComponent.Create(0);
+            string xml;
+            Assert.True(component.OpenWithXML("<Document/>"));
+            Assert.True(component.InsertFromXML("<Document/>"));
+            Assert.True(component.SaveToXML(out xml, true));
+            Assert.Equal("<Document/>", xml);
+            Assert.True(component.SaveSelectionToXML(out xml, false));
+            Assert.Equal("<Document/>", xml);
+            Assert.Null(component.GetSubDocRegionByIid("sub"));
+
+            INorleZaAct failing = VtableComponent.Create(unchecked((int)0x80004005));
+            Assert.Throws<COMException>(() => failing.OpenWithXML("<Document/>"));
+            Assert.Throws<COMException>(() => failing.InsertFromXML("<Document/>"));
+            Assert.Throws<COMException>(() => failing.SaveToXML(out xml, true));
+            Assert.Throws<COMException>(() => failing.SaveSelectionToXML(out xml, false));
+            Assert.Throws<COMException>(() => failing.GetSubDocRegionByIid("sub"));
         }
 
         // Job 4: text goes in at the caret, through the clipboard and back through undo.

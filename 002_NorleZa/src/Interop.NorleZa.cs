@@ -397,20 +397,18 @@ namespace IxdeLio
         void OpenFile([InAttribute()] [MarshalAsAttribute(UnmanagedType.BStr)] string FileName);
         
         /// <summary>
-        /// With PreserveSig the native return value becomes the bool result, so a failure shows up
-        /// as false instead of a COMException. Callers must check the result.
+        /// The bool is the component's retval, so false means the XML was not loaded. A failing
+        /// HRESULT is raised as COMException.
         /// </summary>
         [DispIdAttribute(399)]
-        [PreserveSig()]
         bool OpenWithXML([InAttribute()] [MarshalAsAttribute(UnmanagedType.BStr)] string XMLStr);
         
         /// <summary>
-        /// PreserveSig again: false signals failure and no exception is raised. The BSTR written to
-        /// XMLStr is freed by the marshaler after it is converted to a .NET string. IgnorePic
-        /// chooses whether pictures are left out of the output.
+        /// The bool comes back through the retval, and a failing HRESULT throws COMException. The
+        /// BSTR written to XMLStr is freed by the marshaler after it is converted to a .NET string.
+        /// IgnorePic chooses whether pictures are left out of the output.
         /// </summary>
         [DispIdAttribute(400)]
-        [PreserveSig()]
         bool SaveToXML([MarshalAsAttribute(UnmanagedType.BStr)] out string XMLStr, [InAttribute()] bool IgnorePic);
         
         /// <summary>
@@ -418,15 +416,12 @@ namespace IxdeLio
         /// returns false, do not rely on XMLStr.
         /// </summary>
         [DispIdAttribute(401)]
-        [PreserveSig()]
         bool SaveSelectionToXML([MarshalAsAttribute(UnmanagedType.BStr)] out string XMLStr, [InAttribute()] bool IgnorePic);
         
         /// <summary>
-        /// PreserveSig: the bool comes straight from the component, and failure is reported only
-        /// through the return value.
+        /// The bool is the component's retval; a failing HRESULT is raised as COMException.
         /// </summary>
         [DispIdAttribute(402)]
-        [PreserveSig()]
         bool InsertFromXML([InAttribute()] [MarshalAsAttribute(UnmanagedType.BStr)] string XMLStr);
         
         /// <summary>
@@ -771,12 +766,10 @@ namespace IxdeLio
         bool SetElementValueByIidInRange([InAttribute()] [MarshalAsAttribute(UnmanagedType.BStr)] string IID, [InAttribute()] [MarshalAsAttribute(UnmanagedType.BStr)] string text, [InAttribute()] [MarshalAsAttribute(UnmanagedType.BStr)] string Value, [InAttribute()] int StartItemNo, [InAttribute()] int EndItemNo, [InAttribute()] bool OnlyValue, [InAttribute()] bool Include, [InAttribute()] bool IsForce);
         
         /// <summary>
-        /// PreserveSig with a System.Array return means the SAFEARRAY comes back as the direct
-        /// result and no exception is raised. Callers should check for null and for the element
-        /// count.
+        /// The SAFEARRAY comes back through the retval, and a failing HRESULT throws COMException.
+        /// Callers should check for null and for the element count.
         /// </summary>
         [DispIdAttribute(515)]
-        [PreserveSig()]
         System.Array GetSubDocRegionByIid([InAttribute()] [MarshalAsAttribute(UnmanagedType.BStr)] string SubDocId);
         
         /// <summary>
