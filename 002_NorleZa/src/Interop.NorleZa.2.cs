@@ -2126,8 +2126,21 @@ namespace IxdeLio
 
 		public void  Dispose()
 		{
-			// Only suppresses finalization. Connections already advised stay in place until their
-			// handlers are removed.
+			// Unadvises every sink still connected and releases the connection point, as the
+			// remove of the last handler does.
+			lock (this)
+			{
+				if (m_ConnectionPoint != null)
+				{
+					foreach (INorleZaActEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
+					{
+						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+					}
+					System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
 			System.GC.SuppressFinalize(this);
 		}
 	}
