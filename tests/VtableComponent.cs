@@ -44,15 +44,12 @@ namespace AxIxdeLio.Tests
             fill(0, QueryInterface);
             fill(1, Count);
             fill(2, Count);
-            foreach (string name in new[] { "OpenWithXML", "InsertFromXML" })
-            {
-                fill(Marshal.GetComSlotForMethodInfo(typeof(INorleZaAct).GetMethod(name)), TakeXml);
-            }
-            foreach (string name in new[] { "SaveToXML", "SaveSelectionToXML" })
-            {
-                fill(Marshal.GetComSlotForMethodInfo(typeof(INorleZaAct).GetMethod(name)), GiveXml);
-            }
-            fill(Marshal.GetComSlotForMethodInfo(typeof(INorleZaAct).GetMethod("GetSubDocRegionByIid")), Region);
+            Action<string, Delegate> member = (name, target) => fill(Marshal.GetComSlotForMethodInfo(typeof(INorleZaAct).GetMethod(name)), target);
+            member("OpenWithXML", TakeXml);
+            member("InsertFromXML", TakeXml);
+            member("SaveToXML", GiveXml);
+            member("SaveSelectionToXML", GiveXml);
+            member("GetSubDocRegionByIid", Region);
             IntPtr component = Marshal.AllocHGlobal(IntPtr.Size + sizeof(int));
             Marshal.WriteIntPtr(component, vtable);
             Marshal.WriteInt32(component, IntPtr.Size, hresult);
