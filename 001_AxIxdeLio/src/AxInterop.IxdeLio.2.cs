@@ -52,8 +52,8 @@ namespace AxIxdeLio
             // Each RaiseOn method forwards to its handler field only when a subscriber is
             // attached. With no subscriber the component's event is dropped without a call. The
             // same null check is repeated in every method below.
-            if ((this.a != null)) {
-                this.a(sender, e);
+            if ((this.onDocChanged != null)) {
+                this.onDocChanged(sender, e);
             }
         }
 
@@ -62,248 +62,248 @@ namespace AxIxdeLio
         {
             // The deleted elements come as one string in e.elementIidList and are passed on
             // unchanged. Splitting or parsing it is up to the handler.
-            if ((this.b != null)) {
-                this.b(sender, e);
+            if ((this.onElementDeleted != null)) {
+                this.onElementDeleted(sender, e);
             }
         }
 
         // Raises the OnOnSRVEClick event
         internal void RaiseOnOnSRVEClick(object sender, System.EventArgs e)
         {
-            if ((this.c != null)) {
-                this.c(sender, e);
+            if ((this.onSRVEClick != null)) {
+                this.onSRVEClick(sender, e);
             }
         }
 
         // Raises the OnOnMouseDown event
         internal void RaiseOnOnMouseDown(object sender, INorleZaActEvents_OnMouseDownEvent e)
         {
-            if ((this.d != null)) {
-                this.d(sender, e);
+            if ((this.onMouseDown != null)) {
+                this.onMouseDown(sender, e);
             }
         }
 
         // Raises the OnOnSignature event
         internal void RaiseOnOnSignature(object sender, INorleZaActEvents_OnSignatureEvent e)
         {
-            if ((this.f != null)) {
-                this.f(sender, e);
+            if ((this.onSignature != null)) {
+                this.onSignature(sender, e);
             }
         }
 
         // Raises the OnOnRejectSignature event
         internal void RaiseOnOnRejectSignature(object sender, INorleZaActEvents_OnRejectSignatureEvent e)
         {
-            if ((this.g != null)) {
-                this.g(sender, e);
+            if ((this.onRejectSignature != null)) {
+                this.onRejectSignature(sender, e);
             }
         }
 
         // Raises the OnOnGetElementTextByValue event
         internal void RaiseOnOnGetElementTextByValue(object sender, INorleZaActEvents_OnGetElementTextByValueEvent e)
         {
-            if ((this.h != null)) {
-                this.h(sender, e);
+            if ((this.onGetElementTextByValue != null)) {
+                this.onGetElementTextByValue(sender, e);
             }
         }
 
         // Raises the OnOnGetSegmentResult event
         internal void RaiseOnOnGetSegmentResult(object sender, INorleZaActEvents_OnGetSegmentResultEvent e)
         {
-            if ((this.i != null)) {
-                this.i(sender, e);
+            if ((this.onGetSegmentResult != null)) {
+                this.onGetSegmentResult(sender, e);
             }
         }
 
         // Raises the OnOnActivate event
         internal void RaiseOnOnActivate(object sender, System.EventArgs e)
         {
-            if ((this.j != null)) {
-                this.j(sender, e);
+            if ((this.onActivate != null)) {
+                this.onActivate(sender, e);
             }
         }
 
         // Raises the OnOnClick event
         internal void RaiseOnOnClick(object sender, System.EventArgs e)
         {
-            if ((this.k != null)) {
-                this.k(sender, e);
+            if ((this.onClick != null)) {
+                this.onClick(sender, e);
             }
         }
 
         // Raises the OnOnCreate event
         internal void RaiseOnOnCreate(object sender, System.EventArgs e)
         {
-            if ((this.l != null)) {
-                this.l(sender, e);
+            if ((this.onCreate != null)) {
+                this.onCreate(sender, e);
             }
         }
 
         // Raises the OnOnDblClick event
         internal void RaiseOnOnDblClick(object sender, System.EventArgs e)
         {
-            if ((this.m != null)) {
-                this.m(sender, e);
+            if ((this.onDblClick != null)) {
+                this.onDblClick(sender, e);
             }
         }
 
         // Raises the OnOnDestroy event
         internal void RaiseOnOnDestroy(object sender, System.EventArgs e)
         {
-            if ((this.n != null)) {
-                this.n(sender, e);
+            if ((this.onDestroy != null)) {
+                this.onDestroy(sender, e);
             }
         }
 
         // Raises the OnOnDeactivate event
         internal void RaiseOnOnDeactivate(object sender, System.EventArgs e)
         {
-            if ((this.o != null)) {
-                this.o(sender, e);
+            if ((this.onDeactivate != null)) {
+                this.onDeactivate(sender, e);
             }
         }
 
         // Raises the OnOnKeyPress event
         internal void RaiseOnOnKeyPress(object sender, INorleZaActEvents_OnKeyPressEvent e)
         {
-            if ((this.p != null)) {
-                this.p(sender, e);
+            if ((this.onKeyPress != null)) {
+                this.onKeyPress(sender, e);
             }
         }
 
         // Raises the OnOnMouseEnter event
         internal void RaiseOnOnMouseEnter(object sender, System.EventArgs e)
         {
-            if ((this.q != null)) {
-                this.q(sender, e);
+            if ((this.onMouseEnter != null)) {
+                this.onMouseEnter(sender, e);
             }
         }
 
         // Raises the OnOnMouseLeave event
         internal void RaiseOnOnMouseLeave(object sender, System.EventArgs e)
         {
-            if ((this.r != null)) {
-                this.r(sender, e);
+            if ((this.onMouseLeave != null)) {
+                this.onMouseLeave(sender, e);
             }
         }
 
         // Raises the OnOnPaint event
         internal void RaiseOnOnPaint(object sender, System.EventArgs e)
         {
-            if ((this.s != null)) {
-                this.s(sender, e);
+            if ((this.onPaint != null)) {
+                this.onPaint(sender, e);
             }
         }
 
         // Raises the OnOnStateOut event
         internal void RaiseOnOnStateOut(object sender, INorleZaActEvents_OnStateOutEvent e)
         {
-            if ((this.t != null)) {
-                this.t(sender, e);
+            if ((this.onStateOut != null)) {
+                this.onStateOut(sender, e);
             }
         }
 
         // Raises the OnOnCaretMove event
         internal void RaiseOnOnCaretMove(object sender, System.EventArgs e)
         {
-            if ((this.u != null)) {
-                this.u(sender, e);
+            if ((this.onCaretMove != null)) {
+                this.onCaretMove(sender, e);
             }
         }
 
         // Raises the OnOnCurrentPageChange event
         internal void RaiseOnOnCurrentPageChange(object sender, System.EventArgs e)
         {
-            if ((this.v != null)) {
-                this.v(sender, e);
+            if ((this.onCurrentPageChange != null)) {
+                this.onCurrentPageChange(sender, e);
             }
         }
 
         // Raises the OnOnCurTextStyleChanged event
         internal void RaiseOnOnCurTextStyleChanged(object sender, System.EventArgs e)
         {
-            if ((this.w != null)) {
-                this.w(sender, e);
+            if ((this.onCurTextStyleChanged != null)) {
+                this.onCurTextStyleChanged(sender, e);
             }
         }
 
         // Raises the OnOnPageCountChanged event
         internal void RaiseOnOnPageCountChanged(object sender, System.EventArgs e)
         {
-            if ((this.z != null)) {
-                this.z(sender, e);
+            if ((this.onPageCountChanged != null)) {
+                this.onPageCountChanged(sender, e);
             }
         }
 
         // Raises the OnOnPageScrolled event
         internal void RaiseOnOnPageScrolled(object sender, System.EventArgs e)
         {
-            if ((this.aa != null)) {
-                this.aa(sender, e);
+            if ((this.onPageScrolled != null)) {
+                this.onPageScrolled(sender, e);
             }
         }
 
         // Raises the OnOnZoomChanged event
         internal void RaiseOnOnZoomChanged(object sender, System.EventArgs e)
         {
-            if ((this.ab != null)) {
-                this.ab(sender, e);
+            if ((this.onZoomChanged != null)) {
+                this.onZoomChanged(sender, e);
             }
         }
 
         // Raises the OnOnSRVEKeyPress event
         internal void RaiseOnOnSRVEKeyPress(object sender, INorleZaActEvents_OnSRVEKeyPressEvent e)
         {
-            if ((this.ac != null)) {
-                this.ac(sender, e);
+            if ((this.onSRVEKeyPress != null)) {
+                this.onSRVEKeyPress(sender, e);
             }
         }
 
         // Raises the OnOnSRVEDblClick event
         internal void RaiseOnOnSRVEDblClick(object sender, System.EventArgs e)
         {
-            if ((this.ad != null)) {
-                this.ad(sender, e);
+            if ((this.onSRVEDblClick != null)) {
+                this.onSRVEDblClick(sender, e);
             }
         }
 
         // Raises the OnOnSRVEKeyUp event
         internal void RaiseOnOnSRVEKeyUp(object sender, INorleZaActEvents_OnSRVEKeyUpEvent e)
         {
-            if ((this.ae != null)) {
-                this.ae(sender, e);
+            if ((this.onSRVEKeyUp != null)) {
+                this.onSRVEKeyUp(sender, e);
             }
         }
 
         // Raises the OnOnSRVEKeyDown event
         internal void RaiseOnOnSRVEKeyDown(object sender, INorleZaActEvents_OnSRVEKeyDownEvent e)
         {
-            if ((this.af != null)) {
-                this.af(sender, e);
+            if ((this.onSRVEKeyDown != null)) {
+                this.onSRVEKeyDown(sender, e);
             }
         }
 
         // Raises the OnOnDeBugStr event
         internal void RaiseOnOnDeBugStr(object sender, INorleZaActEvents_OnDeBugStrEvent e)
         {
-            if ((this.ag != null)) {
-                this.ag(sender, e);
+            if ((this.onDeBugStr != null)) {
+                this.onDeBugStr(sender, e);
             }
         }
 
         // Raises the OnOnCurrentItemInfo event
         internal void RaiseOnOnCurrentItemInfo(object sender, INorleZaActEvents_OnCurrentItemInfoEvent e)
         {
-            if ((this.ah != null)) {
-                this.ah(sender, e);
+            if ((this.onCurrentItemInfo != null)) {
+                this.onCurrentItemInfo(sender, e);
             }
         }
 
         // Raises the OnOnChangeActiveEditor event
         internal void RaiseOnOnChangeActiveEditor(object sender, INorleZaActEvents_OnChangeActiveEditorEvent e)
         {
-            if ((this.ai != null)) {
-                this.ai(sender, e);
+            if ((this.onChangeActiveEditor != null)) {
+                this.onChangeActiveEditor(sender, e);
             }
         }
 
@@ -312,56 +312,56 @@ namespace AxIxdeLio
         {
             // The event object is passed by reference, so changes a handler makes to e are visible
             // to the code that raised it after this returns.
-            if ((this.aj != null)) {
-                this.aj(sender, e);
+            if ((this.onElementChanging != null)) {
+                this.onElementChanging(sender, e);
             }
         }
 
         // Raises the OnOnSaved event
         internal void RaiseOnOnSaved(object sender, System.EventArgs e)
         {
-            if ((this.ak != null)) {
-                this.ak(sender, e);
+            if ((this.onSaved != null)) {
+                this.onSaved(sender, e);
             }
         }
 
         // Raises the OnOnLoaded event
         internal void RaiseOnOnLoaded(object sender, System.EventArgs e)
         {
-            if ((this.al != null)) {
-                this.al(sender, e);
+            if ((this.onLoaded != null)) {
+                this.onLoaded(sender, e);
             }
         }
 
         // Raises the OnOnModified event
         internal void RaiseOnOnModified(object sender, INorleZaActEvents_OnModifiedEvent e)
         {
-            if ((this.am != null)) {
-                this.am(sender, e);
+            if ((this.onModified != null)) {
+                this.onModified(sender, e);
             }
         }
 
         // Raises the OnOnDblClickPicture event
         internal void RaiseOnOnDblClickPicture(object sender, INorleZaActEvents_OnDblClickPictureEvent e)
         {
-            if ((this.an != null)) {
-                this.an(sender, e);
+            if ((this.onDblClickPicture != null)) {
+                this.onDblClickPicture(sender, e);
             }
         }
 
         // Raises the OnOnItemRetrieveRangeList event
         internal void RaiseOnOnItemRetrieveRangeList(object sender, INorleZaActEvents_OnItemRetrieveRangeListEvent e)
         {
-            if ((this.ao != null)) {
-                this.ao(sender, e);
+            if ((this.onItemRetrieveRangeList != null)) {
+                this.onItemRetrieveRangeList(sender, e);
             }
         }
 
         // Raises the OnOnDocStructChanged event
         internal void RaiseOnOnDocStructChanged(object sender, INorleZaActEvents_OnDocStructChangedEvent e)
         {
-            if ((this.ap != null)) {
-                this.ap(sender, e);
+            if ((this.onDocStructChanged != null)) {
+                this.onDocStructChanged(sender, e);
             }
         }
 
@@ -370,8 +370,8 @@ namespace AxIxdeLio
         {
             // Same rule as the changing event above: the handler gets the same e instance the
             // raiser holds.
-            if ((this.aq != null)) {
-                this.aq(sender, e);
+            if ((this.onDocChanging != null)) {
+                this.onDocChanging(sender, e);
             }
         }
     }

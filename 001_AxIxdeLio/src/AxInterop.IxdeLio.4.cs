@@ -12,46 +12,46 @@ namespace AxIxdeLio
 
         private System.Windows.Forms.AxHost.ConnectionPointCookie cookie;
 
-        private System.EventHandler a;
-        private INorleZaActEvents_OnElementDeletedEventHandler b;
-        private System.EventHandler c;
-        private INorleZaActEvents_OnMouseDownEventHandler d;
-        private INorleZaActEvents_OnSignatureEventHandler f;
-        private INorleZaActEvents_OnRejectSignatureEventHandler g;
-        private INorleZaActEvents_OnGetElementTextByValueEventHandler h;
-        private INorleZaActEvents_OnGetSegmentResultEventHandler i;
-        private System.EventHandler j;
-        private System.EventHandler k;
-        private System.EventHandler l;
-        private System.EventHandler m;
-        private System.EventHandler n;
-        private System.EventHandler o;
-        private INorleZaActEvents_OnKeyPressEventHandler p;
-        private System.EventHandler q;
-        private System.EventHandler r;
-        private System.EventHandler s;
-        private INorleZaActEvents_OnStateOutEventHandler t;
-        private System.EventHandler u;
-        private System.EventHandler v;
-        private System.EventHandler w;
-        private System.EventHandler z;
-        private System.EventHandler aa;
-        private System.EventHandler ab;
-        private INorleZaActEvents_OnSRVEKeyPressEventHandler ac;
-        private System.EventHandler ad;
-        private INorleZaActEvents_OnSRVEKeyUpEventHandler ae;
-        private INorleZaActEvents_OnSRVEKeyDownEventHandler af;
-        private INorleZaActEvents_OnDeBugStrEventHandler ag;
-        private INorleZaActEvents_OnCurrentItemInfoEventHandler ah;
-        private INorleZaActEvents_OnChangeActiveEditorEventHandler ai;
-        private INorleZaActEvents_OnElementChangingEventHandler aj;
-        private System.EventHandler ak;
-        private System.EventHandler al;
-        private INorleZaActEvents_OnModifiedEventHandler am;
-        private INorleZaActEvents_OnDblClickPictureEventHandler an;
-        private INorleZaActEvents_OnItemRetrieveRangeListEventHandler ao;
-        private INorleZaActEvents_OnDocStructChangedEventHandler ap;
-        private INorleZaActEvents_OnDocChangingEventHandler aq;
+        private System.EventHandler onDocChanged;
+        private INorleZaActEvents_OnElementDeletedEventHandler onElementDeleted;
+        private System.EventHandler onSRVEClick;
+        private INorleZaActEvents_OnMouseDownEventHandler onMouseDown;
+        private INorleZaActEvents_OnSignatureEventHandler onSignature;
+        private INorleZaActEvents_OnRejectSignatureEventHandler onRejectSignature;
+        private INorleZaActEvents_OnGetElementTextByValueEventHandler onGetElementTextByValue;
+        private INorleZaActEvents_OnGetSegmentResultEventHandler onGetSegmentResult;
+        private System.EventHandler onActivate;
+        private System.EventHandler onClick;
+        private System.EventHandler onCreate;
+        private System.EventHandler onDblClick;
+        private System.EventHandler onDestroy;
+        private System.EventHandler onDeactivate;
+        private INorleZaActEvents_OnKeyPressEventHandler onKeyPress;
+        private System.EventHandler onMouseEnter;
+        private System.EventHandler onMouseLeave;
+        private System.EventHandler onPaint;
+        private INorleZaActEvents_OnStateOutEventHandler onStateOut;
+        private System.EventHandler onCaretMove;
+        private System.EventHandler onCurrentPageChange;
+        private System.EventHandler onCurTextStyleChanged;
+        private System.EventHandler onPageCountChanged;
+        private System.EventHandler onPageScrolled;
+        private System.EventHandler onZoomChanged;
+        private INorleZaActEvents_OnSRVEKeyPressEventHandler onSRVEKeyPress;
+        private System.EventHandler onSRVEDblClick;
+        private INorleZaActEvents_OnSRVEKeyUpEventHandler onSRVEKeyUp;
+        private INorleZaActEvents_OnSRVEKeyDownEventHandler onSRVEKeyDown;
+        private INorleZaActEvents_OnDeBugStrEventHandler onDeBugStr;
+        private INorleZaActEvents_OnCurrentItemInfoEventHandler onCurrentItemInfo;
+        private INorleZaActEvents_OnChangeActiveEditorEventHandler onChangeActiveEditor;
+        private INorleZaActEvents_OnElementChangingEventHandler onElementChanging;
+        private System.EventHandler onSaved;
+        private System.EventHandler onLoaded;
+        private INorleZaActEvents_OnModifiedEventHandler onModified;
+        private INorleZaActEvents_OnDblClickPictureEventHandler onDblClickPicture;
+        private INorleZaActEvents_OnItemRetrieveRangeListEventHandler onItemRetrieveRangeList;
+        private INorleZaActEvents_OnDocStructChangedEventHandler onDocStructChanged;
+        private INorleZaActEvents_OnDocChangingEventHandler onDocChanging;
 
         /// <summary>
         /// Hosts the editor control by its CLSID; the control is made when the handle is created.
@@ -63,242 +63,242 @@ namespace AxIxdeLio
 
         public event System.EventHandler OnDocChanged
         {
-            add { this.a += value; }
-            remove { this.a -= value; }
+            add { this.onDocChanged += value; }
+            remove { this.onDocChanged -= value; }
         }
 
         public event INorleZaActEvents_OnElementDeletedEventHandler OnElementDeleted
         {
-            add { this.b += value; }
-            remove { this.b -= value; }
+            add { this.onElementDeleted += value; }
+            remove { this.onElementDeleted -= value; }
         }
 
         public event System.EventHandler OnSRVEClick
         {
-            add { this.c += value; }
-            remove { this.c -= value; }
+            add { this.onSRVEClick += value; }
+            remove { this.onSRVEClick -= value; }
         }
 
         public new event INorleZaActEvents_OnMouseDownEventHandler OnMouseDown
         {
-            add { this.d += value; }
-            remove { this.d -= value; }
+            add { this.onMouseDown += value; }
+            remove { this.onMouseDown -= value; }
         }
 
         public event INorleZaActEvents_OnSignatureEventHandler OnSignature
         {
-            add { this.f += value; }
-            remove { this.f -= value; }
+            add { this.onSignature += value; }
+            remove { this.onSignature -= value; }
         }
 
         public event INorleZaActEvents_OnRejectSignatureEventHandler OnRejectSignature
         {
-            add { this.g += value; }
-            remove { this.g -= value; }
+            add { this.onRejectSignature += value; }
+            remove { this.onRejectSignature -= value; }
         }
 
         public event INorleZaActEvents_OnGetElementTextByValueEventHandler OnGetElementTextByValue
         {
-            add { this.h += value; }
-            remove { this.h -= value; }
+            add { this.onGetElementTextByValue += value; }
+            remove { this.onGetElementTextByValue -= value; }
         }
 
         public event INorleZaActEvents_OnGetSegmentResultEventHandler OnGetSegmentResult
         {
-            add { this.i += value; }
-            remove { this.i -= value; }
+            add { this.onGetSegmentResult += value; }
+            remove { this.onGetSegmentResult -= value; }
         }
 
         public event System.EventHandler OnActivate
         {
-            add { this.j += value; }
-            remove { this.j -= value; }
+            add { this.onActivate += value; }
+            remove { this.onActivate -= value; }
         }
 
         public new event System.EventHandler OnClick
         {
-            add { this.k += value; }
-            remove { this.k -= value; }
+            add { this.onClick += value; }
+            remove { this.onClick -= value; }
         }
 
         public event System.EventHandler OnCreate
         {
-            add { this.l += value; }
-            remove { this.l -= value; }
+            add { this.onCreate += value; }
+            remove { this.onCreate -= value; }
         }
 
         public event System.EventHandler OnDblClick
         {
-            add { this.m += value; }
-            remove { this.m -= value; }
+            add { this.onDblClick += value; }
+            remove { this.onDblClick -= value; }
         }
 
         public event System.EventHandler OnDestroy
         {
-            add { this.n += value; }
-            remove { this.n -= value; }
+            add { this.onDestroy += value; }
+            remove { this.onDestroy -= value; }
         }
 
         public event System.EventHandler OnDeactivate
         {
-            add { this.o += value; }
-            remove { this.o -= value; }
+            add { this.onDeactivate += value; }
+            remove { this.onDeactivate -= value; }
         }
 
         public new event INorleZaActEvents_OnKeyPressEventHandler OnKeyPress
         {
-            add { this.p += value; }
-            remove { this.p -= value; }
+            add { this.onKeyPress += value; }
+            remove { this.onKeyPress -= value; }
         }
 
         public new event System.EventHandler OnMouseEnter
         {
-            add { this.q += value; }
-            remove { this.q -= value; }
+            add { this.onMouseEnter += value; }
+            remove { this.onMouseEnter -= value; }
         }
 
         public new event System.EventHandler OnMouseLeave
         {
-            add { this.r += value; }
-            remove { this.r -= value; }
+            add { this.onMouseLeave += value; }
+            remove { this.onMouseLeave -= value; }
         }
 
         public new event System.EventHandler OnPaint
         {
-            add { this.s += value; }
-            remove { this.s -= value; }
+            add { this.onPaint += value; }
+            remove { this.onPaint -= value; }
         }
 
         public event INorleZaActEvents_OnStateOutEventHandler OnStateOut
         {
-            add { this.t += value; }
-            remove { this.t -= value; }
+            add { this.onStateOut += value; }
+            remove { this.onStateOut -= value; }
         }
 
         public event System.EventHandler OnCaretMove
         {
-            add { this.u += value; }
-            remove { this.u -= value; }
+            add { this.onCaretMove += value; }
+            remove { this.onCaretMove -= value; }
         }
 
         public event System.EventHandler OnCurrentPageChange
         {
-            add { this.v += value; }
-            remove { this.v -= value; }
+            add { this.onCurrentPageChange += value; }
+            remove { this.onCurrentPageChange -= value; }
         }
 
         public event System.EventHandler OnCurTextStyleChanged
         {
-            add { this.w += value; }
-            remove { this.w -= value; }
+            add { this.onCurTextStyleChanged += value; }
+            remove { this.onCurTextStyleChanged -= value; }
         }
 
         public event System.EventHandler OnPageCountChanged
         {
-            add { this.z += value; }
-            remove { this.z -= value; }
+            add { this.onPageCountChanged += value; }
+            remove { this.onPageCountChanged -= value; }
         }
 
         public event System.EventHandler OnPageScrolled
         {
-            add { this.aa += value; }
-            remove { this.aa -= value; }
+            add { this.onPageScrolled += value; }
+            remove { this.onPageScrolled -= value; }
         }
 
         public event System.EventHandler OnZoomChanged
         {
-            add { this.ab += value; }
-            remove { this.ab -= value; }
+            add { this.onZoomChanged += value; }
+            remove { this.onZoomChanged -= value; }
         }
 
         public event INorleZaActEvents_OnSRVEKeyPressEventHandler OnSRVEKeyPress
         {
-            add { this.ac += value; }
-            remove { this.ac -= value; }
+            add { this.onSRVEKeyPress += value; }
+            remove { this.onSRVEKeyPress -= value; }
         }
 
         public event System.EventHandler OnSRVEDblClick
         {
-            add { this.ad += value; }
-            remove { this.ad -= value; }
+            add { this.onSRVEDblClick += value; }
+            remove { this.onSRVEDblClick -= value; }
         }
 
         public event INorleZaActEvents_OnSRVEKeyUpEventHandler OnSRVEKeyUp
         {
-            add { this.ae += value; }
-            remove { this.ae -= value; }
+            add { this.onSRVEKeyUp += value; }
+            remove { this.onSRVEKeyUp -= value; }
         }
 
         public event INorleZaActEvents_OnSRVEKeyDownEventHandler OnSRVEKeyDown
         {
-            add { this.af += value; }
-            remove { this.af -= value; }
+            add { this.onSRVEKeyDown += value; }
+            remove { this.onSRVEKeyDown -= value; }
         }
 
         public event INorleZaActEvents_OnDeBugStrEventHandler OnDeBugStr
         {
-            add { this.ag += value; }
-            remove { this.ag -= value; }
+            add { this.onDeBugStr += value; }
+            remove { this.onDeBugStr -= value; }
         }
 
         public event INorleZaActEvents_OnCurrentItemInfoEventHandler OnCurrentItemInfo
         {
-            add { this.ah += value; }
-            remove { this.ah -= value; }
+            add { this.onCurrentItemInfo += value; }
+            remove { this.onCurrentItemInfo -= value; }
         }
 
         public event INorleZaActEvents_OnChangeActiveEditorEventHandler OnChangeActiveEditor
         {
-            add { this.ai += value; }
-            remove { this.ai -= value; }
+            add { this.onChangeActiveEditor += value; }
+            remove { this.onChangeActiveEditor -= value; }
         }
 
         public event INorleZaActEvents_OnElementChangingEventHandler OnElementChanging
         {
-            add { this.aj += value; }
-            remove { this.aj -= value; }
+            add { this.onElementChanging += value; }
+            remove { this.onElementChanging -= value; }
         }
 
         public event System.EventHandler OnSaved
         {
-            add { this.ak += value; }
-            remove { this.ak -= value; }
+            add { this.onSaved += value; }
+            remove { this.onSaved -= value; }
         }
 
         public event System.EventHandler OnLoaded
         {
-            add { this.al += value; }
-            remove { this.al -= value; }
+            add { this.onLoaded += value; }
+            remove { this.onLoaded -= value; }
         }
 
         public event INorleZaActEvents_OnModifiedEventHandler OnModified
         {
-            add { this.am += value; }
-            remove { this.am -= value; }
+            add { this.onModified += value; }
+            remove { this.onModified -= value; }
         }
 
         public event INorleZaActEvents_OnDblClickPictureEventHandler OnDblClickPicture
         {
-            add { this.an += value; }
-            remove { this.an -= value; }
+            add { this.onDblClickPicture += value; }
+            remove { this.onDblClickPicture -= value; }
         }
 
         public event INorleZaActEvents_OnItemRetrieveRangeListEventHandler OnItemRetrieveRangeList
         {
-            add { this.ao += value; }
-            remove { this.ao -= value; }
+            add { this.onItemRetrieveRangeList += value; }
+            remove { this.onItemRetrieveRangeList -= value; }
         }
 
         public event INorleZaActEvents_OnDocStructChangedEventHandler OnDocStructChanged
         {
-            add { this.ap += value; }
-            remove { this.ap -= value; }
+            add { this.onDocStructChanged += value; }
+            remove { this.onDocStructChanged -= value; }
         }
 
         public event INorleZaActEvents_OnDocChangingEventHandler OnDocChanging
         {
-            add { this.aq += value; }
-            remove { this.aq -= value; }
+            add { this.onDocChanging += value; }
+            remove { this.onDocChanging -= value; }
         }
     }
 }
