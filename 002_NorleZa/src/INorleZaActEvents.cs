@@ -175,10 +175,10 @@ namespace IxdeLio
 				m_OnDocChangedDelegate();
 		}
 
-		public void OnElementDeleted(string a)
+		public void OnElementDeleted(string elementIidList)
 		{
 			if (m_OnElementDeletedDelegate != null)
-				m_OnElementDeletedDelegate(a);
+				m_OnElementDeletedDelegate(elementIidList);
 		}
 
 		public void OnSRVEClick()
@@ -187,39 +187,39 @@ namespace IxdeLio
 				m_OnSRVEClickDelegate();
 		}
 
-		public void OnMouseDown(int a, int b, TxMouseButton c)
+		public void OnMouseDown(int x, int y, TxMouseButton mouseButton)
 		{
 			if (m_OnMouseDownDelegate != null)
-				m_OnMouseDownDelegate(a, b, c);
+				m_OnMouseDownDelegate(x, y, mouseButton);
 		}
 
-		public void OnSignature(int a, string b, string c, string d, string e, string f, bool g)
+		public void OnSignature(int itemNo, string displayInfo, string notionInfo, string signPosName, string subDocId, string subDocIid, bool isAduit)
 		{
 			if (m_OnSignatureDelegate != null)
-				m_OnSignatureDelegate(a, b, c, d, e, f, g);
+				m_OnSignatureDelegate(itemNo, displayInfo, notionInfo, signPosName, subDocId, subDocIid, isAduit);
 		}
 
-		public void OnRejectSignature(int a, string b, string c, string d, string e, string f, bool g)
+		public void OnRejectSignature(int itemNo, string displayInfo, string notionInfo, string signPosName, string subDocId, string subDocIid, bool isAduit)
 		{
 			if (m_OnRejectSignatureDelegate != null)
-				m_OnRejectSignatureDelegate(a, b, c, d, e, f, g);
+				m_OnRejectSignatureDelegate(itemNo, displayInfo, notionInfo, signPosName, subDocId, subDocIid, isAduit);
 		}
 
 		/// <summary>
-		/// The delegate takes b as out, so any stored handler must assign it. With no handler, b
-		/// goes back to the control as null.
+		/// The delegate takes elementText as out, so any stored handler must assign it. With no
+		/// handler, elementText goes back to the control as null.
 		/// </summary>
-		public void OnGetElementTextByValue(string a, out string b, string c, string d)
+		public void OnGetElementTextByValue(string elementValue, out string elementText, string elementId, string elementIid)
 		{
-			b = null;
+			elementText = null;
 			if (m_OnGetElementTextByValueDelegate != null)
-				m_OnGetElementTextByValueDelegate(a, out b, c, d);
+				m_OnGetElementTextByValueDelegate(elementValue, out elementText, elementId, elementIid);
 		}
 
-		public void OnGetSegmentResult(string a, ref SegmentItemInfos b)
+		public void OnGetSegmentResult(string selText, ref SegmentItemInfos result)
 		{
 			if (m_OnGetSegmentResultDelegate != null)
-				m_OnGetSegmentResultDelegate(a, ref b);
+				m_OnGetSegmentResultDelegate(selText, ref result);
 		}
 
 		public void OnActivate()
@@ -259,13 +259,13 @@ namespace IxdeLio
 		}
 
 		/// <summary>
-		/// The local a is a ref, so whatever key the delegate writes back is returned to the
+		/// key is a ref, so whatever key the delegate writes back is returned to the
 		/// control.
 		/// </summary>
-		public void OnKeyPress(ref short a)
+		public void OnKeyPress(ref short key)
 		{
 			if (m_OnKeyPressDelegate != null)
-				m_OnKeyPressDelegate(ref a);
+				m_OnKeyPressDelegate(ref key);
 		}
 
 		public void OnMouseEnter()
@@ -286,10 +286,10 @@ namespace IxdeLio
 				m_OnPaintDelegate();
 		}
 
-		public void OnStateOut(EditState a)
+		public void OnStateOut(EditState stateInfo)
 		{
 			if (m_OnStateOutDelegate != null)
-				m_OnStateOutDelegate(a);
+				m_OnStateOutDelegate(stateInfo);
 		}
 
 		public void OnCaretMove()
@@ -328,10 +328,10 @@ namespace IxdeLio
 				m_OnZoomChangedDelegate();
 		}
 
-		public void OnSRVEKeyPress(ref short a)
+		public void OnSRVEKeyPress(ref short key)
 		{
 			if (m_OnSRVEKeyPressDelegate != null)
-				m_OnSRVEKeyPressDelegate(ref a);
+				m_OnSRVEKeyPressDelegate(ref key);
 		}
 
 		public void OnSRVEDblClick()
@@ -340,44 +340,44 @@ namespace IxdeLio
 				m_OnSRVEDblClickDelegate();
 		}
 
-		public void OnSRVEKeyUp(ref short a, short b)
+		public void OnSRVEKeyUp(ref short key, short shift)
 		{
 			if (m_OnSRVEKeyUpDelegate != null)
-				m_OnSRVEKeyUpDelegate(ref a, b);
+				m_OnSRVEKeyUpDelegate(ref key, shift);
 		}
 
-		public void OnSRVEKeyDown(ref short a, short b)
+		public void OnSRVEKeyDown(ref short key, short shift)
 		{
 			if (m_OnSRVEKeyDownDelegate != null)
-				m_OnSRVEKeyDownDelegate(ref a, b);
+				m_OnSRVEKeyDownDelegate(ref key, shift);
 		}
 
-		public void OnDeBugStr(string a)
+		public void OnDeBugStr(string bugStr)
 		{
 			if (m_OnDeBugStrDelegate != null)
-				m_OnDeBugStrDelegate(a);
+				m_OnDeBugStrDelegate(bugStr);
 		}
 
-		public void OnCurrentItemInfo(string a, string b, string c, ElementType d, string e, string f, string g, ElementType h, string i)
+		public void OnCurrentItemInfo(string iID, string sID, string itemText, ElementType componentType, string componentText, string parentIID, string parentSID, ElementType parentComponentType, string parentComponentText)
 		{
 			if (m_OnCurrentItemInfoDelegate != null)
-				m_OnCurrentItemInfoDelegate(a, b, c, d, e, f, g, h, i);
+				m_OnCurrentItemInfoDelegate(iID, sID, itemText, componentType, componentText, parentIID, parentSID, parentComponentType, parentComponentText);
 		}
 
-		public void OnChangeActiveEditor(ActiveEditorType a, ref bool b)
+		public void OnChangeActiveEditor(ActiveEditorType editorType, ref bool cancel)
 		{
 			if (m_OnChangeActiveEditorDelegate != null)
-				m_OnChangeActiveEditorDelegate(a, ref b);
+				m_OnChangeActiveEditorDelegate(editorType, ref cancel);
 		}
 
 		/// <summary>
-		/// g is forwarded by ref so the handler's allow or deny decision goes back to the control.
-		/// With no handler, the control's own value stands.
+		/// allowChange is forwarded by ref so the handler's allow or deny decision goes back to the
+		/// control. With no handler, the control's own value stands.
 		/// </summary>
-		public void OnElementChanging(string a, string b, string c, string d, string e, string f, ref bool g)
+		public void OnElementChanging(string sID, string iID, string oldTextValue, string newTextValue, string oldValue, string newValue, ref bool allowChange)
 		{
 			if (m_OnElementChangingDelegate != null)
-				m_OnElementChangingDelegate(a, b, c, d, e, f, ref g);
+				m_OnElementChangingDelegate(sID, iID, oldTextValue, newTextValue, oldValue, newValue, ref allowChange);
 		}
 
 		public void OnSaved()
@@ -392,44 +392,44 @@ namespace IxdeLio
 				m_OnLoadedDelegate();
 		}
 
-		public void OnModified(bool a)
+		public void OnModified(bool isModified)
 		{
 			if (m_OnModifiedDelegate != null)
-				m_OnModifiedDelegate(a);
+				m_OnModifiedDelegate(isModified);
 		}
 
-		public void OnDblClickPicture(ref stdole.StdPicture a, ref string b, ref string c, ref string d, ref string e)
+		public void OnDblClickPicture(ref stdole.StdPicture picture, ref string base64Str, ref string pulginIdStr, ref string iidStr, ref string tagStr)
 		{
 			if (m_OnDblClickPictureDelegate != null)
-				m_OnDblClickPictureDelegate(ref a, ref b, ref c, ref d, ref e);
+				m_OnDblClickPictureDelegate(ref picture, ref base64Str, ref pulginIdStr, ref iidStr, ref tagStr);
 		}
 
 		/// <summary>
-		/// c and d are handed on as out, so a stored handler must set both strings. With no
-		/// handler, both go back as null.
+		/// rangeListDefXml and rangeListDataXml are handed on as out, so a stored handler must set
+		/// both strings. With no handler, both go back as null.
 		/// </summary>
-		public void OnItemRetrieveRangeList(int a, string b, out string c, out string d)
+		public void OnItemRetrieveRangeList(int rangeKind, string rangeListId, out string rangeListDefXml, out string rangeListDataXml)
 		{
-			c = d = null;
+			rangeListDefXml = rangeListDataXml = null;
 			if (m_OnItemRetrieveRangeListDelegate != null)
-				m_OnItemRetrieveRangeListDelegate(a, b, out c, out d);
+				m_OnItemRetrieveRangeListDelegate(rangeKind, rangeListId, out rangeListDefXml, out rangeListDataXml);
 		}
 
-		public void OnDocStructChanged(string a, string b, string c)
+		public void OnDocStructChanged(string sectionId, string subDocId, string docStructXml)
 		{
 			if (m_OnDocStructChangedDelegate != null)
-				m_OnDocStructChangedDelegate(a, b, c);
+				m_OnDocStructChangedDelegate(sectionId, subDocId, docStructXml);
 		}
 
 		/// <summary>
-		/// a is forwarded as out, so a stored handler must set it. With no handler, it goes back
-		/// as false.
+		/// canEdit is forwarded as out, so a stored handler must set it. With no handler, it goes
+		/// back as false.
 		/// </summary>
-		public void OnDocChanging(out bool a)
+		public void OnDocChanging(out bool canEdit)
 		{
-			a = false;
+			canEdit = false;
 			if (m_OnDocChangingDelegate != null)
-				m_OnDocChangingDelegate(out a);
+				m_OnDocChangingDelegate(out canEdit);
 		}
 
 		/// <summary>
