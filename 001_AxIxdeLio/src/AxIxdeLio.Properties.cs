@@ -287,12 +287,11 @@ namespace AxIxdeLio
                 }
                 // The wrapper font is converted to an IFontDisp before the call, so the control
                 // receives a COM font object, not the System.Drawing.Font itself.
-                stdole.IFontDisp temp_PageNoFont = ((stdole.IFontDisp)(GetIFontFromFont(value)));
                 // The let_ form is the by-value property put that the interop assembly exposes
                 // when the COM property has both put and putref forms. Assigning through
                 // PageNoFont's setter would take a different path, so this call decides which COM
                 // accessor runs.
-                this.ocx.let_PageNoFont(temp_PageNoFont);
+                this.ocx.let_PageNoFont((stdole.IFontDisp)GetIFontFromFont(value));
             }
         }
         

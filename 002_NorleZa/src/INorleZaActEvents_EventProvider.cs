@@ -15,15 +15,13 @@ namespace IxdeLio
 		/// </summary>
 		private void  Init()
 		{
-			System.Runtime.InteropServices.ComTypes.IConnectionPoint ptPoint = null;
 			// These sixteen bytes are the identifier of the outgoing event interface whose
 			// connection point is wanted. Under the connection point rules, Advise then accepts
 			// only sinks implementing that interface.
 			System.Guid guid=new System.Guid(new byte[]{243,177,226,95,107,190,31,74,158,254,45,142,14,241,125,252});
 			// If the component exposes no connection point for this identifier, this call throws.
 			// The add that triggered it then registers nothing.
-			m_ConnectionPointContainer.FindConnectionPoint(ref guid, out ptPoint);
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) ptPoint;
+			m_ConnectionPointContainer.FindConnectionPoint(ref guid, out m_ConnectionPoint);
 			// A fresh list is made each time the connection point is looked up, since the previous
 			// one was dropped together with it.
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
