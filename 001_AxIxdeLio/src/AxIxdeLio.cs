@@ -1,7 +1,7 @@
 namespace AxIxdeLio
 {
     /// <summary>
-    /// The other part of AxIxdeLio: the CLSID it hosts, the fields the rest of the class uses,
+    /// The part of AxIxdeLio that holds the CLSID it hosts, the fields the rest of the class uses,
     /// and the events. Each event's add and remove go to the field its RaiseOnOn... method calls.
     /// </summary>
     public partial class AxIxdeLio : System.Windows.Forms.AxHost
